@@ -19,9 +19,6 @@ public class GameManager : MonoBehaviour
         // 4th change (count 5), then on every fifth change after that.
         this.reklamSayac = 1;
     }
-    static GameManager()
-    {
-    }
     public virtual void Start()
     {
     }
@@ -116,8 +113,5 @@ public class GameManager : MonoBehaviour
                 }
             }
         }
-    }
-    public virtual void Main()
-    {
     }
 }
