@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-[Serializable]
 public class GameManager : MonoBehaviour
 {
     public GameObject helikopterKafesi;
