@@ -26,14 +26,14 @@ public class GameManager : MonoBehaviour
     }
     public virtual void GamePlay(GameObject g)
     {
-        string a = g.name;
-        if (a == "ChangeCamera")
+        string button = g.name;
+        if (button == "ChangeCamera")
         {
             HeliCamera.camBool = true;
         }
         else
         {
-            if (a == "ChangeCar")
+            if (button == "ChangeCar")
             {
                 // Counts the change before the vehicle swap. A thrown index error leaves the count
                 // raised.
@@ -71,8 +71,8 @@ public class GameManager : MonoBehaviour
     }
     public virtual void MainMenu(GameObject g)
     {
-        string a = g.name;
-        if (a == "Play")
+        string button = g.name;
+        if (button == "Play")
         {
             if (PlayerPrefs.GetString("splashCountry") == "true")
             {
@@ -91,7 +91,7 @@ public class GameManager : MonoBehaviour
         }
         else
         {
-            if (a == "Retry")
+            if (button == "Retry")
             {
                 // Reloading scene 0 rebuilds instance fields, but static altimeterBool keeps its
                 // value.
@@ -99,13 +99,13 @@ public class GameManager : MonoBehaviour
             }
             else
             {
-                if (a == "Rate")
+                if (button == "Rate")
                 {
                     Application.OpenURL("market://details?id=com.CalleBex.CarHelicopter");
                 }
                 else
                 {
-                    if (a == "More")
+                    if (button == "More")
                     {
                         Application.OpenURL("market://search?q=pub:CalleBex");
                     }
